@@ -8,7 +8,7 @@ namespace MultiClic
     {
         static int Main(string[] args)
         {
-            if (args.Length < 5 || !long.TryParse(args[0], out var n) ||
+            if (args.Length < 5 || !long.TryParse(args[0], out var clicks) ||
                 !Enum.TryParse(args[1], out MouseBtn button) || !Enum.IsDefined(typeof(MouseBtn), button) ||
                 !Enum.TryParse(args[2], out ClickKind kind) || !Enum.IsDefined(typeof(ClickKind), kind))
             {
@@ -26,7 +26,7 @@ namespace MultiClic
             Console.WriteLine(UiStrings.MouseButtonCaption + ": " + buttons[(int)button]);
             Console.WriteLine(UiStrings.ClickTypeCaption + ": " + kinds[(int)kind]);
             Console.WriteLine(string.Format(UiStrings.Start, startKey));
-            Console.WriteLine(string.Format(UiStrings.Clicking, UiStrings.Clicks(n, n.ToString("N0", culture))));
+            Console.WriteLine(string.Format(UiStrings.Clicking, UiStrings.Clicks(clicks, clicks.ToString("N0", culture))));
             Console.WriteLine();
             Console.WriteLine(UiStrings.HelpTitle);
             Console.WriteLine(UiStrings.HelpText(startKey, pickKey, "apps.example"));
